@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Regions;
+using StarCraftCore.Scripts.Challenges;
 using StarCraftCore.Scripts.Regions;
 
 namespace StarCraftCore.Scripts.Patches;
@@ -17,12 +18,12 @@ public class RegionManager_GetRandomRegionFromTier
     {
         List<RegionData> list = new();
 
-        if (AscensionSaveData.Data.ChallengeIsActive(StarCraftCore.Scripts.Challenges.CharRegionOnlyChallenge.Challenge.Challenge.challengeType))
+        if (AscensionSaveData.Data.ChallengeIsActive(CharRegionOnlyChallenge.Challenge.Challenge.challengeType))
         {
             list.Add(CharRegion.regionData);
         }
 
-        if (AscensionSaveData.Data.ChallengeIsActive(StarCraftCore.Scripts.Challenges.AuirRegionOnlyChallenge.Challenge.Challenge.challengeType))
+        if (AscensionSaveData.Data.ChallengeIsActive(AuirRegionOnlyChallenge.Challenge.Challenge.challengeType))
         {
             list.Add(AuirRegion.regionData);
         }
